@@ -1,0 +1,16 @@
+// Stand-in for Telerik's RadScheduler, which no registry serves.
+using System.Windows.Controls;
+
+namespace Telerik.Windows.Controls
+{
+    public class RadScheduler : Control
+    {
+    }
+}
+
+namespace Telerik.Windows.Controls.Scheduler
+{
+    internal class Placeholder
+    {
+    }
+}
