@@ -7,10 +7,3 @@ namespace Telerik.Windows.Controls
     {
     }
 }
-
-namespace Telerik.Windows.Controls.Scheduler
-{
-    internal class Placeholder
-    {
-    }
-}
